@@ -16,7 +16,7 @@ public class ImportStreamErrorLine
     /// <summary>
     /// No initializer, so this is null when the error line carries no slot.
     /// </summary>
-    public ImportStreamSlotDto Slot { get; set; }
+    public ImportStreamSlotDto? Slot { get; set; }
 
     public string Code { get; set; } = null!;
 
