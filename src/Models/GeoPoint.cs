@@ -8,12 +8,12 @@ namespace Mitevex.EntityManagerService.Contracts.Models;
 public class GeoPoint
 {
     /// <summary>Широта в градусах, от -90 до 90.</summary>
-    [Range(-90, 90)]
+    [Range(-90.0, 90.0)]
     [Required]
     public double Latitude { get; set; }
 
     /// <summary>Долгота в градусах, от -180 до 180.</summary>
-    [Range(-180, 180)]
+    [Range(-180.0, 180.0)]
     [Required]
     public double Longitude { get; set; }
 }

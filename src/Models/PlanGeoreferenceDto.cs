@@ -12,7 +12,7 @@ public class PlanGeoreferenceDto
     public GeoPoint Center { get; set; } = default!;
 
     /// <summary>Поворот плана по часовой стрелке, градусы.</summary>
-    [Range(0, 360)]
+    [Range(0.0, 360.0)]
     public double Rotation { get; set; }
 
     /// <summary>Масштаб в градусах на единицу плана.</summary>

@@ -16,10 +16,10 @@ public class PlacementUpsertRequest
     public double Y { get; set; }
 
     /// <summary>Азимут для отображения стрелки на плане.</summary>
-    [Range(0, 360)]
+    [Range(0.0, 360.0)]
     public double? Azimuth { get; set; }
 
     /// <summary>Угол обзора для отображения сектора.</summary>
-    [Range(0, 360)]
+    [Range(0.0, 360.0)]
     public double? ViewAngle { get; set; }
 }

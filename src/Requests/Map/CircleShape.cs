@@ -13,6 +13,6 @@ public class CircleShape : GeoShape
     public GeoPoint Center { get; set; } = default!;
 
     /// <summary>Радиус поиска в метрах, от 1 до 10 000 000.</summary>
-    [Range(1, 10_000_000)]
+    [Range(1.0, 10_000_000.0)]
     public double RadiusMeters { get; set; }
 }
