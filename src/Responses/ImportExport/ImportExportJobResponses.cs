@@ -19,6 +19,13 @@ public class ImportExportJobStatsResponse
     public Dictionary<ImportExportSheetTypeDto, int> ExportedRowsBySheet { get; set; }
 }
 
+public class ImportExportJobWarningResponse
+{
+    public ImportExportSheetTypeDto? Sheet { get; set; }
+    public int? RowNumber { get; set; }
+    public string Message { get; set; }
+}
+
 public class ImportExportJobResponse
 {
     public Guid Id { get; set; }

@@ -21,6 +21,11 @@ public class GeoSearchResolvedCameraResponse
     public FederationOriginDto Origin { get; set; }
 }
 
+public class GeoSearchResolveSummaryResponse
+{
+    public IReadOnlyCollection<GeoSearchResolveRegionSummaryResponse> Regions { get; set; } = Array.Empty<GeoSearchResolveRegionSummaryResponse>();
+}
+
 public class GeoSearchResolveRegionSummaryResponse
 {
     /// <summary>
