@@ -19,6 +19,7 @@ using Mitevex.EntityManagerService.Contracts.Responses.CameraLayout;
 using Mitevex.EntityManagerService.Contracts.Responses.ComplexObject;
 using Mitevex.EntityManagerService.Contracts.Responses.Device;
 using Mitevex.EntityManagerService.Contracts.Responses.ImportExport;
+using Mitevex.EntityManagerService.Contracts.Responses.Info;
 using Mitevex.EntityManagerService.Contracts.Responses.Map;
 using Mitevex.EntityManagerService.Contracts.Responses.Ppuv;
 using Mitevex.EntityManagerService.Contracts.Responses.Preset;
@@ -174,6 +175,7 @@ public class JobTests
         Assert.Equal((554, 10_000_000_000L, (int?)null), (server.RtspPort, server.BandwidthLimit, server.HlsPort));
         Assert.Equal(new PtzCoordinatesDto(0.5f, -0.25f, 1f), preset.PtzCoordinates);
         Assert.Null(Payload.Read<VideoServerResponse>("{}").HlsPort);
+        Assert.Equal(2, Payload.Read<LicensedCountsResponse>("""{"cameraCount":5,"streamWithDvrCount":2}""").StreamWithDvrCount);
     }
 
     [Fact]
