@@ -163,6 +163,7 @@ public class JobTests
         Assert.Equal(SensorTypeDto.Door, request.SensorType);
         Assert.Equal("b", request.Configuration!.Param2);
         Assert.Equal("Europe/Moscow", request.TimezoneInfo.Id);
+        Assert.Same(TimeZoneInfo.Utc, Payload.Read<SensorCreateRequest>("""{"name":"Door 2"}""").TimezoneInfo);
         Assert.DoesNotContain("timezoneInfo", Payload.Write(request));
     }
 

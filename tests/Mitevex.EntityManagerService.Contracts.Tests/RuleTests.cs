@@ -88,11 +88,11 @@ public class RuleTests
     }
 
     [Fact]
-    public void SensorWithUnknownTimeZoneThrows()
+    public void SensorWithUnknownTimeZoneFallsBackToUtc()
     {
         var request = Payload.Read<SensorCreateRequest>("""{"name":"Door","timezone":"Mars/Olympus"}""");
 
-        Assert.Throws<TimeZoneNotFoundException>(() => request.TimezoneInfo);
+        Assert.Same(TimeZoneInfo.Utc, request.TimezoneInfo);
     }
 
     [Theory]

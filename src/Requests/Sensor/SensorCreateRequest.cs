@@ -18,11 +18,10 @@ public class SensorCreateRequest
     public string? OperationalStatus { get; set; }
     public string? Timezone { get; set; }
     /// <summary>
-    /// Computed on each read and kept out of JSON. FindSystemTimeZoneById throws when Timezone is
-    /// null or an unknown id.
+    /// Computed on each read and kept out of JSON. UTC when Timezone is null or an unknown id.
     /// </summary>
     [JsonIgnore]
-    public TimeZoneInfo TimezoneInfo => TimeZoneInfo.FindSystemTimeZoneById(Timezone);
+    public TimeZoneInfo TimezoneInfo => Timezone is not null && TimeZoneInfo.TryFindSystemTimeZoneById(Timezone, out var zone) ? zone : TimeZoneInfo.Utc;
     public string? Location { get; set; }
     public bool IsInRepair { get; set; }
     public Guid? TreeNodeId { get; set; }
